@@ -3,7 +3,6 @@ using System.Xaml;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
-using Telerik.Windows.Data;
 namespace RadGridView_WPF_NoXAML_118
 {
     /// <summary>
