@@ -13,7 +13,7 @@ namespace RadGridView_WPF_NoXAML_118
         /// <summary>
         /// False means the group is shown, so the next command hides it.
         /// </summary>
-        public bool flag = new bool();
+        public bool isGroupHidden;
 
         public ViewModel()
         {
@@ -28,7 +28,7 @@ namespace RadGridView_WPF_NoXAML_118
             // and the loop throws.
             RadTileList tilelist = obj as RadTileList;
 
-            if (!flag)
+            if (!isGroupHidden)
             {
                 foreach (var child in tilelist.Items)
                 {
@@ -40,7 +40,7 @@ namespace RadGridView_WPF_NoXAML_118
                         tt.Group.Header = "";
                     }
                 }
-                flag = true;
+                isGroupHidden = true;
             }
             else
             {
@@ -54,7 +54,7 @@ namespace RadGridView_WPF_NoXAML_118
                         tt.Group.Header = "Europe";
                     }
                 }
-                flag = false;
+                isGroupHidden = false;
             }
 
         }
